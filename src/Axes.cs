@@ -1,0 +1,7 @@
+[System.Serializable]
+public enum Axes
+{
+	MouseXandY = 0,
+	MouseX = 1,
+	MouseY = 2,
+}
