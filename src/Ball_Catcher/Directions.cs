@@ -20,7 +20,7 @@ public class Directions : MonoBehaviour
 		other.active = false;
 		other2.active = false;
 		other3.active = false;
-		RuntimeServices.SetProperty(other4.GetComponent(typeof(MouseLook)), "enabled", false);
+		RuntimeServices.SetProperty(other4.GetComponent(typeof(MouseLookJava)), "enabled", false);
 	}
 
 	public void OnMouseDown()
@@ -29,7 +29,7 @@ public class Directions : MonoBehaviour
 		other.active = true;
 		other2.active = true;
 		other3.active = true;
-		RuntimeServices.SetProperty(other4.GetComponent(typeof(MouseLook)), "enabled", true);
+		RuntimeServices.SetProperty(other4.GetComponent(typeof(MouseLookJava)), "enabled", true);
 		RuntimeServices.SetProperty(other5.GetComponent(typeof(GnomeCount)), "cLock", 0);
 	}
 

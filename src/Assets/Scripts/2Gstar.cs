@@ -562,14 +562,14 @@ public partial class enablecamera : UnityEngine.MonoBehaviour
 	
 	public virtual void Start() 
 	{
-		Boo.Lang.Runtime.RuntimeServices.SetProperty(GetComponent(typeof(MouseLook)), "enabled", false);
+		Boo.Lang.Runtime.RuntimeServices.SetProperty(GetComponent(typeof(MouseLookJava)), "enabled", false);
 	}
 	
 	public virtual void Update() 
 	{
 		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(gameon, true)) 
 		{
-			Boo.Lang.Runtime.RuntimeServices.SetProperty(GetComponent(typeof(MouseLook)), "enabled", true);
+			Boo.Lang.Runtime.RuntimeServices.SetProperty(GetComponent(typeof(MouseLookJava)), "enabled", true);
 		}
 	}
 	
