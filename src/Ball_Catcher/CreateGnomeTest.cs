@@ -12,6 +12,11 @@ public class CreateGnomeTest : MonoBehaviour
 
 	public Transform newObject4;
 
+	public CompilerGenerated.OnLevelWasLoaded___generator1 OnLevelWasLoaded(int level)
+	{
+		return new CompilerGenerated.OnLevelWasLoaded___generator1(level, this);
+	}
+
 	public void Main()
 	{
 	}

@@ -66,6 +66,16 @@ public class GnomeCatcher : MonoBehaviour
 		}
 	}
 
+	public CompilerGenerated.OnCollisionEnter___generator4 OnCollisionEnter(object @object)
+	{
+		return new CompilerGenerated.OnCollisionEnter___generator4(@object, this);
+	}
+
+	public CompilerGenerated.SpinOff___generator5 SpinOff()
+	{
+		return new CompilerGenerated.SpinOff___generator5(this);
+	}
+
 	public void OnTriggerEnter(object @object)
 	{
 		GameObject val = GameObject.Find("/GnomeCount");

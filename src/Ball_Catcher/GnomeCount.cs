@@ -61,6 +61,11 @@ public class GnomeCount : MonoBehaviour
 		}
 	}
 
+	public CompilerGenerated.Start___generator2 Start()
+	{
+		return new CompilerGenerated.Start___generator2(this);
+	}
+
 	public void Main()
 	{
 	}

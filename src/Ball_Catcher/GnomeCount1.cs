@@ -38,6 +38,11 @@ public class GnomeCount1 : MonoBehaviour
 		}
 	}
 
+	public CompilerGenerated.Start___generator3 Start()
+	{
+		return new CompilerGenerated.Start___generator3(this);
+	}
+
 	public void Main()
 	{
 	}

@@ -66,6 +66,16 @@ public class GnomeCatcherFast : MonoBehaviour
 		}
 	}
 
+	public CompilerGenerated.OnCollisionEnter___generator6 OnCollisionEnter(object @object)
+	{
+		return new CompilerGenerated.OnCollisionEnter___generator6(@object, this);
+	}
+
+	public CompilerGenerated.SpinOff___generator7 SpinOff()
+	{
+		return new CompilerGenerated.SpinOff___generator7(this);
+	}
+
 	public void OnTriggerEnter(object @object)
 	{
 		GameObject val = GameObject.Find("/GnomeCount");
