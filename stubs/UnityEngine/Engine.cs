@@ -49,9 +49,9 @@ namespace UnityEngine
 				Call(behaviour, "Start");
 			}
 			Broadcast("FixedUpdate");
-			foreach (GameObject gameObject in scene.Where(gameObject => gameObject.active && gameObject.GetComponent<Rigidbody>()))
+			foreach (Rigidbody body in scene.Where(gameObject => gameObject.active).Select(gameObject => gameObject.GetComponent<Rigidbody>()).Where(body => body))
 			{
-				gameObject.transform.position = gameObject.transform.position + gameObject.GetComponent<Rigidbody>().velocity * Time.deltaTime;
+				body.transform.position = body.transform.position + body.velocity * Time.deltaTime;
 			}
 			Broadcast("Update");
 			foreach (Coroutine coroutine in coroutines.ToArray())
