@@ -32,12 +32,14 @@ namespace UnityEngine
 			}
 		}
 
-		public static void DontDestroyOnLoad(Object target) => ((target as Component)?.gameObject ?? (GameObject)target).keep = true;
+		public static void DontDestroyOnLoad(Object target) => ObjectOf(target).keep = true;
+
+		private static GameObject ObjectOf(Object obj) => (obj as Component)?.gameObject ?? (GameObject)obj;
 
 		// Copies the original's object with every component and its field values into the scene.
 		public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
 		{
-			GameObject source = (original as Component)?.gameObject ?? (GameObject)original;
+			GameObject source = ObjectOf(original);
 			GameObject copy = new GameObject(source.name + "(Clone)");
 			copy.active = source.active;
 			foreach (Component component in source.components.Skip(1))
