@@ -44,7 +44,7 @@ public static class Levels
 		basket.transform.position = new Vector3(0f, 10f, 5f);
 		Child(basket.gameObject, "CatchCube", typeof(Collider));
 		GameObject catchSound = Sound("CatchSound");
-		Spawner(typeof(CreateGnome), Gnome(typeof(GnomeCatcherOne), catchSound), Gnome(typeof(GnomeCatcherTwo), catchSound), Gnome(typeof(GnomeCatcherThree), catchSound), Gnome(typeof(GnomeCatcherFour), catchSound));
+		Spawner(typeof(CreateGnome), FourGnomes(catchSound));
 		Directions directions = Make<Directions>(typeof(GUITexture));
 		directions.other = new GameObject("Crosshair").transform;
 		directions.other2 = new GameObject("AcornIcon").transform;
@@ -90,7 +90,7 @@ public static class Levels
 		page.someTexture1 = Art("someTexture1");
 		Make<ExitButton>(typeof(GUIText));
 		GameObject catchSound = Sound("CatchSound");
-		Spawner(typeof(CreateGnomeTest), Gnome(typeof(GnomeCatcherOne), catchSound), Gnome(typeof(GnomeCatcherTwo), catchSound), Gnome(typeof(GnomeCatcherThree), catchSound), Gnome(typeof(GnomeCatcherFour), catchSound));
+		Spawner(typeof(CreateGnomeTest), FourGnomes(catchSound));
 	}
 
 	private static T Make<T>(params Type[] others) where T : MonoBehaviour
@@ -130,6 +130,11 @@ public static class Levels
 		}
 		script.GetField("other").SetValue(catcher, catchSound);
 		return gnome.transform;
+	}
+
+	private static Transform[] FourGnomes(GameObject catchSound)
+	{
+		return new[] { Gnome(typeof(GnomeCatcherOne), catchSound), Gnome(typeof(GnomeCatcherTwo), catchSound), Gnome(typeof(GnomeCatcherThree), catchSound), Gnome(typeof(GnomeCatcherFour), catchSound) };
 	}
 
 	// A spawner whose newObject fields take the gnomes in turn; its first `create` is 1, as a scene would keep it.
