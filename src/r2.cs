@@ -14,11 +14,11 @@ public class ScoreBalance : UnityEngine.MonoBehaviour
 
 	public void Start()
 	{
-		object obj = ((UnityEngine.Component)this).GetComponent("/Aobject.Ascript.A");
+		object obj = RuntimeServices.GetProperty(UnityEngine.GameObject.Find("/Aobject").GetComponent("Ascript"), "A");
 		obj = RuntimeServices.InvokeBinaryOperator("op_Multiply", obj, 100);
-		object obj2 = ((UnityEngine.Component)this).GetComponent("/Bobject.Bscript.B");
+		object obj2 = RuntimeServices.GetProperty(UnityEngine.GameObject.Find("/Bobject").GetComponent("Bscript"), "B");
 		obj2 = RuntimeServices.InvokeBinaryOperator("op_Multiply", obj2, 100);
-		obj = RuntimeServices.InvokeBinaryOperator("op_Subtraction", obj, obj2);
+		this.score = (int)global::UnityScript.Lang.UnityRuntimeServices.ImplicitCast(RuntimeServices.InvokeBinaryOperator("op_Subtraction", obj, obj2), typeof(int));
 	}
 
 	public void Main()

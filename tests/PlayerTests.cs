@@ -51,8 +51,9 @@ public class PlayerTests : Play
 		Engine.Frames(2);
 		player.SendMessage("OnControllerColliderHit", new ControllerColliderHit { collider = crate.GetComponent<Collider>(), point = player.transform.position + new Vector3(0f, -0.6f, 0f) });
 		Assert.Equal(Vector3.zero, body.velocity);
+		int printed = Printed.Length;
 		player.SendMessage("OnControllerColliderHit", new ControllerColliderHit { collider = Find<Collider>("CatchCube"), point = player.transform.position });
-		Assert.DoesNotContain("NullReferenceException", Printed);
+		Assert.DoesNotContain("NullReferenceException", Printed.Substring(printed));
 		Input.SetAxis("Vertical", 0f);
 		Engine.Frame();
 		player.SendMessage("OnControllerColliderHit", new ControllerColliderHit { collider = crate.GetComponent<Collider>(), point = player.transform.position });

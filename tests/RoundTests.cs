@@ -146,11 +146,26 @@ public class RoundTests : Play
 	}
 
 	[Fact]
-	public void ScoreBalanceFailsAsWrittenAndTheGameGoesOn()
+	public void ScoreBalanceStoresTheBalanceOfTwoScriptsAndFailsWithoutThem()
 	{
 		Application.LoadLevel("Scene1");
 		Engine.Frames(2);
-		Assert.Equal(1, Count("InvalidOperationException: op_Multiply is not defined for null and Int32"));
+		Assert.Equal(1, Count("NullReferenceException: Object reference not set to an instance of an object."));
 		Assert.Equal(2, Find<AcornPickup>("AcornPickup").timecount);
+		new GameObject("Aobject", typeof(Ascript)).GetComponent<Ascript>().A = 5;
+		new GameObject("Bobject", typeof(Bscript)).GetComponent<Bscript>().B = 3;
+		ScoreBalance balance = (ScoreBalance)new GameObject("ScoreBalance", typeof(ScoreBalance)).GetComponent(typeof(ScoreBalance));
+		Engine.Frame();
+		Assert.Equal(200, balance.score);
 	}
+}
+
+public class Ascript : MonoBehaviour
+{
+	public int A;
+}
+
+public class Bscript : MonoBehaviour
+{
+	public int B;
 }
