@@ -154,7 +154,7 @@ public class RoundTests : Play
 		Assert.Equal(2, Find<AcornPickup>("AcornPickup").timecount);
 		new GameObject("Aobject", typeof(Ascript)).GetComponent<Ascript>().A = 5;
 		new GameObject("Bobject", typeof(Bscript)).GetComponent<Bscript>().B = 3;
-		ScoreBalance balance = (ScoreBalance)new GameObject("ScoreBalance", typeof(ScoreBalance)).GetComponent(typeof(ScoreBalance));
+		ScoreBalance balance = new GameObject("ScoreBalance", typeof(ScoreBalance)).GetComponent<ScoreBalance>();
 		Engine.Frame();
 		Assert.Equal(200, balance.score);
 	}
