@@ -1,0 +1,100 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class GnomeCatcherTwo : UnityEngine.MonoBehaviour 
+{
+	new public int time;
+	new public float gforce;
+	new public bool spin;
+	new public int timeinc;
+	new public AudioClip SoundClip1;
+	new public AudioClip SoundClip2;
+	new public AudioClip SoundClip3;
+	new public AudioClip SoundClip4;
+	new public int AudioIndex;
+	new public GameObject other;
+	
+	public GnomeCatcherTwo() 
+	{
+		GnomeCatcherTwo _ = this;
+		_.___initializer();
+	}
+	
+	public virtual void FixedUpdate() 
+	{
+		time = checked(time + 1);
+		if (time == checked(601 * timeinc)) 
+		{
+			time = 0;
+		}
+		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(spin, true)) 
+		{
+			transform.Rotate((int) 0, -60 * Time.deltaTime, (int) 0);
+		}
+		if (!(transform.position.y < 10.0F)) 
+		{
+			rigidbody.AddForce((int) 0, (int) -1, (int) 0);
+		}
+		if (!(time > checked(25 * timeinc))) 
+		{
+			rigidbody.AddForce(gforce, (int) 0, (int) 0);
+		}
+		if (checked(!(time < 100 * timeinc) && !(time > 125 * timeinc))) 
+		{
+			rigidbody.AddForce((int) 0, gforce, (int) 0);
+		}
+		if (checked(!(time < 200 * timeinc) && !(time > 225 * timeinc))) 
+		{
+			rigidbody.AddForce((int) 0, (int) 0, gforce);
+		}
+		if (checked(!(time < 300 * timeinc) && !(time > 325 * timeinc))) 
+		{
+			rigidbody.AddForce((int) 0, gforce * -1, (int) 0);
+		}
+		if (checked(!(time < 400 * timeinc) && !(time > 425 * timeinc))) 
+		{
+			rigidbody.AddForce((int) 0, (int) 0, gforce * -1);
+		}
+		if (checked(!(time < 500 * timeinc) && !(time > 525 * timeinc))) 
+		{
+			rigidbody.AddForce(gforce * -1, (int) 0, (int) 0);
+		}
+	}
+	
+	public virtual CompilerGenerated.OnCollisionEnter___generator10 OnCollisionEnter(object @object) 
+	{
+		return new CompilerGenerated.OnCollisionEnter___generator10(@object, this);
+	}
+	
+	public virtual CompilerGenerated.SpinOff___generator11 SpinOff() 
+	{
+		return new CompilerGenerated.SpinOff___generator11(this);
+	}
+	
+	public virtual void OnTriggerEnter(object @object) 
+	{
+		GameObject count1 = GameObject.Find("/GnomeCount");
+		GameObject count2 = GameObject.Find("/GnomeCount1");
+		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(Boo.Lang.Runtime.RuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetProperty(@object, "transform"), "name"), "CatchCube")) 
+		{
+			print("Caught a Gnome!");
+			other.audio.Play();
+			UnityEngine.Object.Destroy(gameObject);
+			Boo.Lang.Runtime.RuntimeServices.SetProperty(count1.GetComponent(typeof(GnomeCount)), "gnome", Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", Boo.Lang.Runtime.RuntimeServices.GetProperty(count1.GetComponent(typeof(GnomeCount)), "gnome"), 1));
+			Boo.Lang.Runtime.RuntimeServices.SetProperty(count2.GetComponent(typeof(GnomeCount1)), "gnome", Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", Boo.Lang.Runtime.RuntimeServices.GetProperty(count2.GetComponent(typeof(GnomeCount1)), "gnome"), 1));
+		}
+	}
+	
+	public void Main() 
+	{}
+	
+	internal void ___initializer() 
+	{
+		time = 1;
+		gforce = 3.0F;
+		spin = false;
+		timeinc = 2;
+		AudioIndex = UnityEngine.Random.Range(1, 4);
+	}
+}

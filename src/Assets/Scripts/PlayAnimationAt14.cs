@@ -1,0 +1,31 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class PlayAnimationAt14 : UnityEngine.MonoBehaviour 
+{
+	new public int anitime;
+	
+	public PlayAnimationAt14() 
+	{
+		PlayAnimationAt14 _ = this;
+		_.___initializer();
+	}
+	
+	public virtual void Update() 
+	{
+		anitime = checked(anitime + 1);
+		if (anitime == 14) 
+		{
+			animation.Play();
+		}
+	}
+	
+	public void Main() 
+	{}
+	
+	internal void ___initializer() 
+	{
+		anitime = 1;
+	}
+}

@@ -1,0 +1,37 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class acornthrow : UnityEngine.MonoBehaviour 
+{
+	new public Rigidbody acorn;
+	new public int speed;
+	new public int aCount;
+	
+	public acornthrow() 
+	{
+		acornthrow _ = this;
+		_.___initializer();
+	}
+	
+	public virtual void Update() 
+	{
+		if (aCount > 0 && UnityEngine.Input.GetButtonDown("Fire1")) 
+		{
+			Rigidbody shot = (Rigidbody) Instantiate(acorn, transform.position, UnityEngine.Random.rotation);
+			shot.velocity = transform.TransformDirection(new Vector3((int) 0, (int) 0, speed));
+			UnityEngine.Physics.IgnoreCollision(shot.collider, transform.root.collider);
+			audio.Play();
+			aCount = checked(aCount - 1);
+		}
+	}
+	
+	public void Main() 
+	{}
+	
+	internal void ___initializer() 
+	{
+		speed = 20;
+		aCount = 12;
+	}
+}

@@ -1,0 +1,35 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class enablecamera : UnityEngine.MonoBehaviour 
+{
+	new public bool gameon;
+	
+	public enablecamera() 
+	{
+		enablecamera _ = this;
+		_.___initializer();
+	}
+	
+	public virtual void Start() 
+	{
+		Boo.Lang.Runtime.RuntimeServices.SetProperty(GetComponent(typeof(MouseLookJava)), "enabled", false);
+	}
+	
+	public virtual void Update() 
+	{
+		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(gameon, true)) 
+		{
+			Boo.Lang.Runtime.RuntimeServices.SetProperty(GetComponent(typeof(MouseLookJava)), "enabled", true);
+		}
+	}
+	
+	public void Main() 
+	{}
+	
+	internal void ___initializer() 
+	{
+		gameon = false;
+	}
+}

@@ -1,0 +1,19 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class hittree : UnityEngine.MonoBehaviour 
+{
+	new public GameObject other;
+	
+	public virtual void OnCollisionEnter(Collision collision) 
+	{
+		if (collision.relativeVelocity.magnitude > 4) 
+		{
+			other.audio.Play();
+		}
+	}
+	
+	public void Main() 
+	{}
+}

@@ -1,0 +1,56 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class loadscene1 : UnityEngine.MonoBehaviour 
+{
+	new public Transform other;
+	new public GameObject blackscreen;
+	new public GameObject LandeLix;
+	new public bool gotolevel;
+	new public bool loadlevel;
+	
+	public loadscene1() 
+	{
+		loadscene1 _ = this;
+		_.___initializer();
+	}
+	
+	public virtual CompilerGenerated.Start___generator16 Start() 
+	{
+		return new CompilerGenerated.Start___generator16(this);
+	}
+	
+	public virtual void OnMouseDown() 
+	{
+		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(gotolevel, false)) 
+		{
+			LandeLix.active = false;
+			Boo.Lang.Runtime.RuntimeServices.SetProperty(blackscreen.GetComponent(typeof(fadetoblack)), "fadein", false);
+			gotolevel = true;
+			Screen.showCursor = true;
+		}
+		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(loadlevel, true)) 
+		{
+			other.active = true;
+			Application.LoadLevel("Scene1");
+		}
+	}
+	
+	public virtual void Update() 
+	{
+		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(gotolevel, true)) 
+		{
+			loadlevel = true;
+		}
+	}
+	
+	public void Main() 
+	{}
+	
+	internal void ___initializer() 
+	{
+		gotolevel = false;
+		loadlevel = false;
+	}
+}

@@ -1,0 +1,16 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class lookAt : UnityEngine.MonoBehaviour 
+{
+	new public Transform target;
+	
+	public virtual void Update() 
+	{
+		transform.LookAt(target);
+	}
+	
+	public void Main() 
+	{}
+}

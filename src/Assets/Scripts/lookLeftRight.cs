@@ -1,0 +1,14 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class lookLeftRight : UnityEngine.MonoBehaviour 
+{
+	public virtual void Update() 
+	{
+		transform.Rotate(new Vector3((int) 0, Input.GetAxis("LookSide"), (int) 0) * 20 * Time.deltaTime);
+	}
+	
+	public void Main() 
+	{}
+}

@@ -1,0 +1,15 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class lookSide : UnityEngine.MonoBehaviour 
+{
+	public virtual void Update() 
+	{
+		float amt = 200 * Input.GetAxis("LookSide") * Time.deltaTime;
+		transform.Rotate((int) 0, amt, (int) 0);
+	}
+	
+	public void Main() 
+	{}
+}

@@ -1,0 +1,32 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class playagain : UnityEngine.MonoBehaviour 
+{
+	new public Texture2D someTexture;
+	new public Texture2D someTexture1;
+	
+	public virtual void Start() 
+	{
+		Screen.lockCursor = false;
+	}
+	
+	public virtual void OnMouseOver() 
+	{
+		Boo.Lang.Runtime.RuntimeServices.SetProperty(guiElement, "texture", someTexture);
+	}
+	
+	public virtual void OnMouseExit() 
+	{
+		Boo.Lang.Runtime.RuntimeServices.SetProperty(guiElement, "texture", someTexture1);
+	}
+	
+	public virtual void OnMouseDown() 
+	{
+		Application.LoadLevel("SplashScreen");
+	}
+	
+	public void Main() 
+	{}
+}

@@ -1,0 +1,31 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class playanimation : UnityEngine.MonoBehaviour 
+{
+	new public int anitime;
+	
+	public playanimation() 
+	{
+		playanimation _ = this;
+		_.___initializer();
+	}
+	
+	public virtual void Update() 
+	{
+		anitime = checked(anitime + 1);
+		if (anitime == 7) 
+		{
+			animation.Play();
+		}
+	}
+	
+	public void Main() 
+	{}
+	
+	internal void ___initializer() 
+	{
+		anitime = 1;
+	}
+}
