@@ -4,8 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class AcornPickup : UnityEngine.MonoBehaviour 
 {
-	new public GameObject other;
-	new public int timecount;
+	public GameObject other;
+	public int timecount;
 	
 	public AcornPickup() 
 	{

@@ -4,16 +4,16 @@ using UnityEngine;
 [Serializable]
 public partial class GnomeCatcherThree : UnityEngine.MonoBehaviour 
 {
-	new public int time;
-	new public float gforce;
-	new public bool spin;
-	new public int timeinc;
-	new public AudioClip SoundClip1;
-	new public AudioClip SoundClip2;
-	new public AudioClip SoundClip3;
-	new public AudioClip SoundClip4;
-	new public int AudioIndex;
-	new public GameObject other;
+	public int time;
+	public float gforce;
+	public bool spin;
+	public int timeinc;
+	public AudioClip SoundClip1;
+	public AudioClip SoundClip2;
+	public AudioClip SoundClip3;
+	public AudioClip SoundClip4;
+	public int AudioIndex;
+	public GameObject other;
 	
 	public GnomeCatcherThree() 
 	{

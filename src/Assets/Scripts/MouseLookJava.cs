@@ -4,15 +4,15 @@ using UnityEngine;
 [Serializable]
 public partial class MouseLookJava : UnityEngine.MonoBehaviour 
 {
-	new public Axes Axis;
-	new public float sensitivityX;
-	new public float sensitivityY;
-	new public float minimumX;
-	new public float maximumX;
-	new public float minimumY;
-	new public float maximumY;
-	new public float rotationX;
-	new public float rotationY;
+	public Axes Axis;
+	public float sensitivityX;
+	public float sensitivityY;
+	public float minimumX;
+	public float maximumX;
+	public float minimumY;
+	public float maximumY;
+	public float rotationX;
+	public float rotationY;
 	
 	public MouseLookJava() 
 	{

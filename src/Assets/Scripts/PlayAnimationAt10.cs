@@ -4,7 +4,7 @@ using UnityEngine;
 [Serializable]
 public partial class PlayAnimationAt10 : UnityEngine.MonoBehaviour 
 {
-	new public int anitime;
+	public int anitime;
 	
 	public PlayAnimationAt10() 
 	{

@@ -4,7 +4,7 @@ using UnityEngine;
 [Serializable]
 public partial class PlayAnimationAt14 : UnityEngine.MonoBehaviour 
 {
-	new public int anitime;
+	public int anitime;
 	
 	public PlayAnimationAt14() 
 	{

@@ -4,9 +4,9 @@ using UnityEngine;
 [Serializable]
 public partial class acornthrow : UnityEngine.MonoBehaviour 
 {
-	new public Rigidbody acorn;
-	new public int speed;
-	new public int aCount;
+	public Rigidbody acorn;
+	public int speed;
+	public int aCount;
 	
 	public acornthrow() 
 	{

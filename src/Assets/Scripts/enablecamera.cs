@@ -4,7 +4,7 @@ using UnityEngine;
 [Serializable]
 public partial class enablecamera : UnityEngine.MonoBehaviour 
 {
-	new public bool gameon;
+	public bool gameon;
 	
 	public enablecamera() 
 	{

@@ -4,9 +4,9 @@ using UnityEngine;
 [Serializable]
 public partial class fadetoblack : UnityEngine.MonoBehaviour 
 {
-	new public bool fadein;
-	new public float fadeDuration;
-	new public float initialDelay;
+	public bool fadein;
+	public float fadeDuration;
+	public float initialDelay;
 	private float timeLeft;
 	
 	public fadetoblack() 

@@ -4,7 +4,7 @@ using UnityEngine;
 [Serializable]
 public partial class hittree : UnityEngine.MonoBehaviour 
 {
-	new public GameObject other;
+	public GameObject other;
 	
 	public virtual void OnCollisionEnter(Collision collision) 
 	{

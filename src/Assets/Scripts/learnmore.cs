@@ -4,8 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class learnmore : UnityEngine.MonoBehaviour 
 {
-	new public Texture2D someTexture;
-	new public Texture2D someTexture1;
+	public Texture2D someTexture;
+	public Texture2D someTexture1;
 	
 	public virtual void OnMouseOver() 
 	{

@@ -4,11 +4,11 @@ using UnityEngine;
 [Serializable]
 public partial class loadscene1 : UnityEngine.MonoBehaviour 
 {
-	new public Transform other;
-	new public GameObject blackscreen;
-	new public GameObject LandeLix;
-	new public bool gotolevel;
-	new public bool loadlevel;
+	public Transform other;
+	public GameObject blackscreen;
+	public GameObject LandeLix;
+	public bool gotolevel;
+	public bool loadlevel;
 	
 	public loadscene1() 
 	{

@@ -4,7 +4,7 @@ using UnityEngine;
 [Serializable]
 public partial class lookAt : UnityEngine.MonoBehaviour 
 {
-	new public Transform target;
+	public Transform target;
 	
 	public virtual void Update() 
 	{

@@ -4,7 +4,7 @@ using UnityEngine;
 [Serializable]
 public partial class playanimation : UnityEngine.MonoBehaviour 
 {
-	new public int anitime;
+	public int anitime;
 	
 	public playanimation() 
 	{
