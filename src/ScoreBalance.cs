@@ -8,8 +8,7 @@ public class ScoreBalance : UnityEngine.MonoBehaviour
 
 	public ScoreBalance()
 	{
-		ScoreBalance scoreBalance = this;
-		scoreBalance.___initializer();
+		this.___initializer();
 	}
 
 	public void Start()

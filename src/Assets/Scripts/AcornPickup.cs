@@ -9,8 +9,7 @@ public partial class AcornPickup : UnityEngine.MonoBehaviour
 	
 	public AcornPickup() 
 	{
-		AcornPickup _ = this;
-		_.___initializer();
+		___initializer();
 	}
 	
 	public virtual void Update() 

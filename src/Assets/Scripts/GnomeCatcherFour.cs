@@ -17,8 +17,7 @@ public partial class GnomeCatcherFour : UnityEngine.MonoBehaviour
 	
 	public GnomeCatcherFour() 
 	{
-		GnomeCatcherFour _ = this;
-		_.___initializer();
+		___initializer();
 	}
 	
 	public virtual void FixedUpdate() 

@@ -17,8 +17,7 @@ public partial class GnomeCatcherOne : UnityEngine.MonoBehaviour
 	
 	public GnomeCatcherOne() 
 	{
-		GnomeCatcherOne _ = this;
-		_.___initializer();
+		___initializer();
 	}
 	
 	public virtual void FixedUpdate() 

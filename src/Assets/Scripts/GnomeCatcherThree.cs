@@ -17,8 +17,7 @@ public partial class GnomeCatcherThree : UnityEngine.MonoBehaviour
 	
 	public GnomeCatcherThree() 
 	{
-		GnomeCatcherThree _ = this;
-		_.___initializer();
+		___initializer();
 	}
 	
 	public virtual void FixedUpdate() 

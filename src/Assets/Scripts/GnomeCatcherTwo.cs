@@ -17,8 +17,7 @@ public partial class GnomeCatcherTwo : UnityEngine.MonoBehaviour
 	
 	public GnomeCatcherTwo() 
 	{
-		GnomeCatcherTwo _ = this;
-		_.___initializer();
+		___initializer();
 	}
 	
 	public virtual void FixedUpdate() 

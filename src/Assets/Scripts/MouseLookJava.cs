@@ -16,8 +16,7 @@ public partial class MouseLookJava : UnityEngine.MonoBehaviour
 	
 	public MouseLookJava() 
 	{
-		MouseLookJava _ = this;
-		_.___initializer();
+		___initializer();
 	}
 	
 	public virtual void Update() 

@@ -8,8 +8,7 @@ public partial class PlayAnimationAt10 : UnityEngine.MonoBehaviour
 	
 	public PlayAnimationAt10() 
 	{
-		PlayAnimationAt10 _ = this;
-		_.___initializer();
+		___initializer();
 	}
 	
 	public virtual void Update() 

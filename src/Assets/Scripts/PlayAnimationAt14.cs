@@ -8,8 +8,7 @@ public partial class PlayAnimationAt14 : UnityEngine.MonoBehaviour
 	
 	public PlayAnimationAt14() 
 	{
-		PlayAnimationAt14 _ = this;
-		_.___initializer();
+		___initializer();
 	}
 	
 	public virtual void Update() 

@@ -10,8 +10,7 @@ public partial class acornthrow : UnityEngine.MonoBehaviour
 	
 	public acornthrow() 
 	{
-		acornthrow _ = this;
-		_.___initializer();
+		___initializer();
 	}
 	
 	public virtual void Update() 

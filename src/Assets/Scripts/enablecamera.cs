@@ -8,8 +8,7 @@ public partial class enablecamera : UnityEngine.MonoBehaviour
 	
 	public enablecamera() 
 	{
-		enablecamera _ = this;
-		_.___initializer();
+		___initializer();
 	}
 	
 	public virtual void Start() 

@@ -11,8 +11,7 @@ public partial class fadetoblack : UnityEngine.MonoBehaviour
 	
 	public fadetoblack() 
 	{
-		fadetoblack _ = this;
-		_.___initializer();
+		___initializer();
 	}
 	
 	public virtual void Awake() 

@@ -12,8 +12,7 @@ public partial class loadscene1 : UnityEngine.MonoBehaviour
 	
 	public loadscene1() 
 	{
-		loadscene1 _ = this;
-		_.___initializer();
+		___initializer();
 	}
 	
 	public virtual CompilerGenerated.Start___generator16 Start() 

@@ -8,8 +8,7 @@ public partial class playanimation : UnityEngine.MonoBehaviour
 	
 	public playanimation() 
 	{
-		playanimation _ = this;
-		_.___initializer();
+		___initializer();
 	}
 	
 	public virtual void Update() 
