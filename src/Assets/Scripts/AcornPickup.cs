@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class AcornPickup : UnityEngine.MonoBehaviour 
+public class AcornPickup : UnityEngine.MonoBehaviour 
 {
 	public GameObject other;
 	public int timecount;

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class GnomeCatcherFour : UnityEngine.MonoBehaviour 
+public class GnomeCatcherFour : UnityEngine.MonoBehaviour 
 {
 	public int time;
 	public float gforce;

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class GnomeCatcherOne : UnityEngine.MonoBehaviour 
+public class GnomeCatcherOne : UnityEngine.MonoBehaviour 
 {
 	public int time;
 	public float gforce;

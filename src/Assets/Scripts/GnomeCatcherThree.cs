@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class GnomeCatcherThree : UnityEngine.MonoBehaviour 
+public class GnomeCatcherThree : UnityEngine.MonoBehaviour 
 {
 	public int time;
 	public float gforce;

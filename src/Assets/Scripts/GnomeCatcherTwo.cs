@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class GnomeCatcherTwo : UnityEngine.MonoBehaviour 
+public class GnomeCatcherTwo : UnityEngine.MonoBehaviour 
 {
 	public int time;
 	public float gforce;

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class MouseLookJava : UnityEngine.MonoBehaviour 
+public class MouseLookJava : UnityEngine.MonoBehaviour 
 {
 	public Axes Axis;
 	public float sensitivityX;

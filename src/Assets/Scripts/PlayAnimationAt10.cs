@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class PlayAnimationAt10 : UnityEngine.MonoBehaviour 
+public class PlayAnimationAt10 : UnityEngine.MonoBehaviour 
 {
 	public int anitime;
 	

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class PlayAnimationAt14 : UnityEngine.MonoBehaviour 
+public class PlayAnimationAt14 : UnityEngine.MonoBehaviour 
 {
 	public int anitime;
 	

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class acornthrow : UnityEngine.MonoBehaviour 
+public class acornthrow : UnityEngine.MonoBehaviour 
 {
 	public Rigidbody acorn;
 	public int speed;

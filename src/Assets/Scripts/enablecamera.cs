@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class enablecamera : UnityEngine.MonoBehaviour 
+public class enablecamera : UnityEngine.MonoBehaviour 
 {
 	public bool gameon;
 	

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class fadetoblack : UnityEngine.MonoBehaviour 
+public class fadetoblack : UnityEngine.MonoBehaviour 
 {
 	public bool fadein;
 	public float fadeDuration;

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class hittree : UnityEngine.MonoBehaviour 
+public class hittree : UnityEngine.MonoBehaviour 
 {
 	public GameObject other;
 	

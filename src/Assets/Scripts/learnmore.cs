@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class learnmore : UnityEngine.MonoBehaviour 
+public class learnmore : UnityEngine.MonoBehaviour 
 {
 	public Texture2D someTexture;
 	public Texture2D someTexture1;

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class loadscene1 : UnityEngine.MonoBehaviour 
+public class loadscene1 : UnityEngine.MonoBehaviour 
 {
 	public Transform other;
 	public GameObject blackscreen;

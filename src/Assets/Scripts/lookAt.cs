@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class lookAt : UnityEngine.MonoBehaviour 
+public class lookAt : UnityEngine.MonoBehaviour 
 {
 	public Transform target;
 	

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class lookLeftRight : UnityEngine.MonoBehaviour 
+public class lookLeftRight : UnityEngine.MonoBehaviour 
 {
 	public virtual void Update() 
 	{

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class lookSide : UnityEngine.MonoBehaviour 
+public class lookSide : UnityEngine.MonoBehaviour 
 {
 	public virtual void Update() 
 	{

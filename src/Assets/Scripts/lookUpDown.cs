@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class lookUpDown : UnityEngine.MonoBehaviour 
+public class lookUpDown : UnityEngine.MonoBehaviour 
 {
 	public virtual void Update() 
 	{

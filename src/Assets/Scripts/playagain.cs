@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class playagain : UnityEngine.MonoBehaviour 
+public class playagain : UnityEngine.MonoBehaviour 
 {
 	public Texture2D someTexture;
 	public Texture2D someTexture1;

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class playanimation : UnityEngine.MonoBehaviour 
+public class playanimation : UnityEngine.MonoBehaviour 
 {
 	public int anitime;
 	
