@@ -15,12 +15,12 @@ public class quit : UnityEngine.MonoBehaviour
 
 	public void OnMouseOver()
 	{
-		RuntimeServices.SetProperty(((UnityEngine.Component)this).guiElement, "texture", this.someTexture);
+		RuntimeServices.SetProperty(this.guiElement, "texture", this.someTexture);
 	}
 
 	public void OnMouseExit()
 	{
-		RuntimeServices.SetProperty(((UnityEngine.Component)this).guiElement, "texture", this.someTexture1);
+		RuntimeServices.SetProperty(this.guiElement, "texture", this.someTexture1);
 	}
 
 	public void OnMouseDown()

@@ -30,18 +30,18 @@ namespace CompilerGenerated
 						}
 						if (this.___self_61.AudioIndex == 1)
 						{
-							((UnityEngine.Component)this.___self_61).audio.clip = this.___self_61.SoundClip1;
-							((UnityEngine.Component)this.___self_61).audio.Play();
+							this.___self_61.audio.clip = this.___self_61.SoundClip1;
+							this.___self_61.audio.Play();
 						}
 						if (this.___self_61.AudioIndex == 2)
 						{
-							((UnityEngine.Component)this.___self_61).audio.clip = this.___self_61.SoundClip2;
-							((UnityEngine.Component)this.___self_61).audio.Play();
+							this.___self_61.audio.clip = this.___self_61.SoundClip2;
+							this.___self_61.audio.Play();
 						}
 						if (this.___self_61.AudioIndex == 3)
 						{
-							((UnityEngine.Component)this.___self_61).audio.clip = this.___self_61.SoundClip3;
-							((UnityEngine.Component)this.___self_61).audio.Play();
+							this.___self_61.audio.clip = this.___self_61.SoundClip3;
+							this.___self_61.audio.Play();
 						}
 						if (this.___self_61.AudioIndex == 4)
 						{

@@ -30,18 +30,18 @@ namespace CompilerGenerated
 						}
 						if (this.___self_43.AudioIndex == 1)
 						{
-							((UnityEngine.Component)this.___self_43).audio.clip = this.___self_43.SoundOne;
-							((UnityEngine.Component)this.___self_43).audio.Play();
+							this.___self_43.audio.clip = this.___self_43.SoundOne;
+							this.___self_43.audio.Play();
 						}
 						if (this.___self_43.AudioIndex == 2)
 						{
-							((UnityEngine.Component)this.___self_43).audio.clip = this.___self_43.SoundTwo;
-							((UnityEngine.Component)this.___self_43).audio.Play();
+							this.___self_43.audio.clip = this.___self_43.SoundTwo;
+							this.___self_43.audio.Play();
 						}
 						if (this.___self_43.AudioIndex == 3)
 						{
-							((UnityEngine.Component)this.___self_43).audio.clip = this.___self_43.SoundThree;
-							((UnityEngine.Component)this.___self_43).audio.Play();
+							this.___self_43.audio.clip = this.___self_43.SoundThree;
+							this.___self_43.audio.Play();
 						}
 						if (this.___self_43.AudioIndex == 4)
 						{

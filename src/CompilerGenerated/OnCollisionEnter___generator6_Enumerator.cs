@@ -30,18 +30,18 @@ namespace CompilerGenerated
 						}
 						if (this.___self_49.AudioIndex == 1)
 						{
-							((UnityEngine.Component)this.___self_49).audio.clip = this.___self_49.SoundOne;
-							((UnityEngine.Component)this.___self_49).audio.Play();
+							this.___self_49.audio.clip = this.___self_49.SoundOne;
+							this.___self_49.audio.Play();
 						}
 						if (this.___self_49.AudioIndex == 2)
 						{
-							((UnityEngine.Component)this.___self_49).audio.clip = this.___self_49.SoundTwo;
-							((UnityEngine.Component)this.___self_49).audio.Play();
+							this.___self_49.audio.clip = this.___self_49.SoundTwo;
+							this.___self_49.audio.Play();
 						}
 						if (this.___self_49.AudioIndex == 3)
 						{
-							((UnityEngine.Component)this.___self_49).audio.clip = this.___self_49.SoundThree;
-							((UnityEngine.Component)this.___self_49).audio.Play();
+							this.___self_49.audio.clip = this.___self_49.SoundThree;
+							this.___self_49.audio.Play();
 						}
 						if (this.___self_49.AudioIndex == 4)
 						{

@@ -30,18 +30,18 @@ namespace CompilerGenerated
 						}
 						if (this.___self_55.AudioIndex == 1)
 						{
-							((UnityEngine.Component)this.___self_55).audio.clip = this.___self_55.SoundClip1;
-							((UnityEngine.Component)this.___self_55).audio.Play();
+							this.___self_55.audio.clip = this.___self_55.SoundClip1;
+							this.___self_55.audio.Play();
 						}
 						if (this.___self_55.AudioIndex == 2)
 						{
-							((UnityEngine.Component)this.___self_55).audio.clip = this.___self_55.SoundClip2;
-							((UnityEngine.Component)this.___self_55).audio.Play();
+							this.___self_55.audio.clip = this.___self_55.SoundClip2;
+							this.___self_55.audio.Play();
 						}
 						if (this.___self_55.AudioIndex == 3)
 						{
-							((UnityEngine.Component)this.___self_55).audio.clip = this.___self_55.SoundClip3;
-							((UnityEngine.Component)this.___self_55).audio.Play();
+							this.___self_55.audio.clip = this.___self_55.SoundClip3;
+							this.___self_55.audio.Play();
 						}
 						if (this.___self_55.AudioIndex == 4)
 						{

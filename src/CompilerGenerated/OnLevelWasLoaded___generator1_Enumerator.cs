@@ -38,19 +38,19 @@ namespace CompilerGenerated
 					{
 						if (this.___create33 == 1)
 						{
-							UnityEngine.Object.Instantiate(this.___self_35.newObject1, ((UnityEngine.Component)this.___self_35).transform.position, ((UnityEngine.Component)this.___self_35).transform.rotation);
+							UnityEngine.Object.Instantiate(this.___self_35.newObject1, this.___self_35.transform.position, this.___self_35.transform.rotation);
 						}
 						if (this.___create33 == 2)
 						{
-							UnityEngine.Object.Instantiate(this.___self_35.newObject2, ((UnityEngine.Component)this.___self_35).transform.position, ((UnityEngine.Component)this.___self_35).transform.rotation);
+							UnityEngine.Object.Instantiate(this.___self_35.newObject2, this.___self_35.transform.position, this.___self_35.transform.rotation);
 						}
 						if (this.___create33 == 3)
 						{
-							UnityEngine.Object.Instantiate(this.___self_35.newObject3, ((UnityEngine.Component)this.___self_35).transform.position, ((UnityEngine.Component)this.___self_35).transform.rotation);
+							UnityEngine.Object.Instantiate(this.___self_35.newObject3, this.___self_35.transform.position, this.___self_35.transform.rotation);
 						}
 						if (this.___create33 == 4)
 						{
-							UnityEngine.Object.Instantiate(this.___self_35.newObject4, ((UnityEngine.Component)this.___self_35).transform.position, ((UnityEngine.Component)this.___self_35).transform.rotation);
+							UnityEngine.Object.Instantiate(this.___self_35.newObject4, this.___self_35.transform.position, this.___self_35.transform.rotation);
 						}
 						this.___create33++;
 						result = this.Yield(2, new UnityEngine.WaitForSeconds(5f));
@@ -60,19 +60,19 @@ namespace CompilerGenerated
 					{
 						if (this.___create33 == 1)
 						{
-							UnityEngine.Object.Instantiate(this.___self_35.newObject1, ((UnityEngine.Component)this.___self_35).transform.position, ((UnityEngine.Component)this.___self_35).transform.rotation);
+							UnityEngine.Object.Instantiate(this.___self_35.newObject1, this.___self_35.transform.position, this.___self_35.transform.rotation);
 						}
 						if (this.___create33 == 2)
 						{
-							UnityEngine.Object.Instantiate(this.___self_35.newObject2, ((UnityEngine.Component)this.___self_35).transform.position, ((UnityEngine.Component)this.___self_35).transform.rotation);
+							UnityEngine.Object.Instantiate(this.___self_35.newObject2, this.___self_35.transform.position, this.___self_35.transform.rotation);
 						}
 						if (this.___create33 == 3)
 						{
-							UnityEngine.Object.Instantiate(this.___self_35.newObject3, ((UnityEngine.Component)this.___self_35).transform.position, ((UnityEngine.Component)this.___self_35).transform.rotation);
+							UnityEngine.Object.Instantiate(this.___self_35.newObject3, this.___self_35.transform.position, this.___self_35.transform.rotation);
 						}
 						if (this.___create33 == 4)
 						{
-							UnityEngine.Object.Instantiate(this.___self_35.newObject4, ((UnityEngine.Component)this.___self_35).transform.position, ((UnityEngine.Component)this.___self_35).transform.rotation);
+							UnityEngine.Object.Instantiate(this.___self_35.newObject4, this.___self_35.transform.position, this.___self_35.transform.rotation);
 						}
 						this.___create33++;
 						result = this.Yield(3, new UnityEngine.WaitForSeconds(5f));
@@ -82,19 +82,19 @@ namespace CompilerGenerated
 					{
 						if (this.___create33 == 1)
 						{
-							UnityEngine.Object.Instantiate(this.___self_35.newObject1, ((UnityEngine.Component)this.___self_35).transform.position, ((UnityEngine.Component)this.___self_35).transform.rotation);
+							UnityEngine.Object.Instantiate(this.___self_35.newObject1, this.___self_35.transform.position, this.___self_35.transform.rotation);
 						}
 						if (this.___create33 == 2)
 						{
-							UnityEngine.Object.Instantiate(this.___self_35.newObject2, ((UnityEngine.Component)this.___self_35).transform.position, ((UnityEngine.Component)this.___self_35).transform.rotation);
+							UnityEngine.Object.Instantiate(this.___self_35.newObject2, this.___self_35.transform.position, this.___self_35.transform.rotation);
 						}
 						if (this.___create33 == 3)
 						{
-							UnityEngine.Object.Instantiate(this.___self_35.newObject3, ((UnityEngine.Component)this.___self_35).transform.position, ((UnityEngine.Component)this.___self_35).transform.rotation);
+							UnityEngine.Object.Instantiate(this.___self_35.newObject3, this.___self_35.transform.position, this.___self_35.transform.rotation);
 						}
 						if (this.___create33 == 4)
 						{
-							UnityEngine.Object.Instantiate(this.___self_35.newObject4, ((UnityEngine.Component)this.___self_35).transform.position, ((UnityEngine.Component)this.___self_35).transform.rotation);
+							UnityEngine.Object.Instantiate(this.___self_35.newObject4, this.___self_35.transform.position, this.___self_35.transform.rotation);
 						}
 						this.___create33++;
 						this.Yield(4, null);

@@ -26,16 +26,16 @@ namespace CompilerGenerated
 					}
 				case 1:
 					{
-						((UnityEngine.Component)this.___self_38).audio.clip = this.___self_38.ClipOne;
-						((UnityEngine.Component)this.___self_38).audio.Play();
+						this.___self_38.audio.clip = this.___self_38.ClipOne;
+						this.___self_38.audio.Play();
 						result = this.Yield(2, new UnityEngine.WaitForSeconds(1.8f));
 						break;
 					}
 				case 2:
 					{
-						((UnityEngine.Component)this.___self_38).audio.clip = this.___self_38.ClipTwo;
-						((UnityEngine.Component)this.___self_38).audio.Play();
-						result = this.Yield(3, new UnityEngine.WaitForSeconds(((UnityEngine.Component)this.___self_38).audio.clip.length));
+						this.___self_38.audio.clip = this.___self_38.ClipTwo;
+						this.___self_38.audio.Play();
+						result = this.Yield(3, new UnityEngine.WaitForSeconds(this.___self_38.audio.clip.length));
 						break;
 					}
 				case 3:
