@@ -29,35 +29,35 @@ public class GnomeCatcherThree : UnityEngine.MonoBehaviour
 		}
 		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(spin, true)) 
 		{
-			transform.Rotate((int) 0, -80 * Time.deltaTime, (int) 0);
+			transform.Rotate(0, -80 * Time.deltaTime, 0);
 		}
 		if (!(transform.position.y < 10.0F)) 
 		{
-			rigidbody.AddForce((int) 0, (int) -1, (int) 0);
+			rigidbody.AddForce(0, -1, 0);
 		}
 		if (!(time > checked(25 * timeinc))) 
 		{
-			rigidbody.AddForce(gforce * -1, (int) 0, (int) 0);
+			rigidbody.AddForce(gforce * -1, 0, 0);
 		}
 		if (checked(!(time < 100 * timeinc) && !(time > 125 * timeinc))) 
 		{
-			rigidbody.AddForce((int) 0, gforce, (int) 0);
+			rigidbody.AddForce(0, gforce, 0);
 		}
 		if (checked(!(time < 200 * timeinc) && !(time > 225 * timeinc))) 
 		{
-			rigidbody.AddForce((int) 0, (int) 0, gforce);
+			rigidbody.AddForce(0, 0, gforce);
 		}
 		if (checked(!(time < 300 * timeinc) && !(time > 325 * timeinc))) 
 		{
-			rigidbody.AddForce(gforce, (int) 0, (int) 0);
+			rigidbody.AddForce(gforce, 0, 0);
 		}
 		if (checked(!(time < 400 * timeinc) && !(time > 425 * timeinc))) 
 		{
-			rigidbody.AddForce((int) 0, (int) 0, gforce * -1);
+			rigidbody.AddForce(0, 0, gforce * -1);
 		}
 		if (checked(!(time < 500 * timeinc) && !(time > 525 * timeinc))) 
 		{
-			rigidbody.AddForce((int) 0, gforce * -1, (int) 0);
+			rigidbody.AddForce(0, gforce * -1, 0);
 		}
 	}
 	

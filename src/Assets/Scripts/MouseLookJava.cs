@@ -67,7 +67,7 @@ public class MouseLookJava : UnityEngine.MonoBehaviour
 	
 	public virtual void Start() 
 	{
-		if ((bool)rigidbody) 
+		if (rigidbody) 
 		{
 			rigidbody.freezeRotation = true;
 		}

@@ -18,7 +18,7 @@ public class acornthrow : UnityEngine.MonoBehaviour
 		if (aCount > 0 && UnityEngine.Input.GetButtonDown("Fire1")) 
 		{
 			Rigidbody shot = (Rigidbody) Instantiate(acorn, transform.position, UnityEngine.Random.rotation);
-			shot.velocity = transform.TransformDirection(new Vector3((int) 0, (int) 0, speed));
+			shot.velocity = transform.TransformDirection(new Vector3(0, 0, speed));
 			UnityEngine.Physics.IgnoreCollision(shot.collider, transform.root.collider);
 			audio.Play();
 			aCount = checked(aCount - 1);

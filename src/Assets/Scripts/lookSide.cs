@@ -7,7 +7,7 @@ public class lookSide : UnityEngine.MonoBehaviour
 	public virtual void Update() 
 	{
 		float amt = 200 * Input.GetAxis("LookSide") * Time.deltaTime;
-		transform.Rotate((int) 0, amt, (int) 0);
+		transform.Rotate(0, amt, 0);
 	}
 	
 	public void Main() 
