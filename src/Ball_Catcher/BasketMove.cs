@@ -10,20 +10,20 @@ public class BasketMove : MonoBehaviour
 	{
 		if (!(transform.position.y >= 12f) && UnityEngine.Input.GetButtonDown("BasketUp"))
 		{
-			float num = transform.position.y;
-			num += move;
+			float y = transform.position.y;
+			y += move;
 			Vector3 position = transform.position;
-			float num3 = position.y = num;
-			Vector3 val2 = transform.position = position;
+			position.y = y;
+			transform.position = position;
 			audio.Play();
 		}
 		if (!(transform.position.y <= 7.6f) && UnityEngine.Input.GetButtonDown("BasketDown"))
 		{
-			float num4 = transform.position.y;
-			num4 -= move;
+			float y = transform.position.y;
+			y -= move;
 			Vector3 position = transform.position;
-			float num6 = position.y = num4;
-			Vector3 val4 = transform.position = position;
+			position.y = y;
+			transform.position = position;
 			audio.Play();
 		}
 	}
