@@ -14,16 +14,16 @@ public class NewPlayer : MonoBehaviour
 	{
 		float num = Input.GetAxis("Vertical");
 		num *= speed;
-		num = checked(num * Time.deltaTime);
+		num *= Time.deltaTime;
 		transform.Translate(0f, 0f, num);
-		float num2 = transform.position.y;
-		num2 -= gravity * Time.deltaTime;
+		float y = transform.position.y;
+		y -= gravity * Time.deltaTime;
 		Vector3 position = transform.position;
-		float num4 = position.y = num2;
-		Vector3 val2 = transform.position = position;
+		position.y = y;
+		transform.position = position;
 		num = Input.GetAxis("Horizontal");
 		num *= rotationSpeed;
-		num = checked(num * Time.deltaTime);
+		num *= Time.deltaTime;
 		transform.Rotate(0f, num, 0f);
 	}
 

@@ -26,14 +26,14 @@ public class NewPlayer2 : MonoBehaviour
 			moveDirection *= speed;
 			float num = Input.GetAxis("Horizontal");
 			num *= rotationSpeed;
-			num = checked(num * Time.deltaTime);
+			num *= Time.deltaTime;
 			transform.Rotate(0f, num, 0f);
 			if (Input.GetButton("Jump"))
 			{
 				moveDirection.y = jumpSpeed;
 			}
 		}
-		moveDirection.y -= checked(gravity * Time.deltaTime);
+		moveDirection.y -= gravity * Time.deltaTime;
 		val.Move(moveDirection * Time.deltaTime);
 	}
 
