@@ -78,15 +78,15 @@ public class GnomeCatcherFast : MonoBehaviour
 
 	public void OnTriggerEnter(object @object)
 	{
-		GameObject val = GameObject.Find("/GnomeCount");
-		GameObject val2 = GameObject.Find("/GnomeCount1");
+		GameObject count1 = GameObject.Find("/GnomeCount");
+		GameObject count2 = GameObject.Find("/GnomeCount1");
 		if (RuntimeServices.EqualityOperator(RuntimeServices.GetProperty(RuntimeServices.GetProperty(@object, "transform"), "name"), "CatchCube"))
 		{
 			print("Caught a Gnome!");
 			other.audio.Play();
 			Destroy(gameObject);
-			RuntimeServices.SetProperty(val.GetComponent(typeof(GnomeCount)), "gnome", RuntimeServices.InvokeBinaryOperator("op_Addition", RuntimeServices.GetProperty(val.GetComponent(typeof(GnomeCount)), "gnome"), 1));
-			RuntimeServices.SetProperty(val2.GetComponent(typeof(GnomeCount1)), "gnome", RuntimeServices.InvokeBinaryOperator("op_Addition", RuntimeServices.GetProperty(val2.GetComponent(typeof(GnomeCount1)), "gnome"), 1));
+			RuntimeServices.SetProperty(count1.GetComponent(typeof(GnomeCount)), "gnome", RuntimeServices.InvokeBinaryOperator("op_Addition", RuntimeServices.GetProperty(count1.GetComponent(typeof(GnomeCount)), "gnome"), 1));
+			RuntimeServices.SetProperty(count2.GetComponent(typeof(GnomeCount1)), "gnome", RuntimeServices.InvokeBinaryOperator("op_Addition", RuntimeServices.GetProperty(count2.GetComponent(typeof(GnomeCount1)), "gnome"), 1));
 		}
 	}
 
