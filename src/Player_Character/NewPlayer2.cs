@@ -18,8 +18,8 @@ public class NewPlayer2 : MonoBehaviour
 
 	public void FixedUpdate()
 	{
-		CharacterController val = (CharacterController)GetComponent(typeof(CharacterController));
-		if (val.isGrounded)
+		CharacterController controller = (CharacterController)GetComponent(typeof(CharacterController));
+		if (controller.isGrounded)
 		{
 			moveDirection = new Vector3(0f, 0f, Input.GetAxis("Vertical"));
 			moveDirection = transform.TransformDirection(moveDirection);
@@ -34,13 +34,13 @@ public class NewPlayer2 : MonoBehaviour
 			}
 		}
 		moveDirection.y -= gravity * Time.deltaTime;
-		val.Move(moveDirection * Time.deltaTime);
+		controller.Move(moveDirection * Time.deltaTime);
 	}
 
 	public void OnControllerColliderHit(ControllerColliderHit hit)
 	{
-		Rigidbody val = (Rigidbody)global::UnityScript.Lang.UnityRuntimeServices.ImplicitCast(global::Boo.Lang.Runtime.RuntimeServices.GetProperty(hit.collider, "attachedRigidbody"), typeof(Rigidbody));
-		if (val == null)
+		Rigidbody body = (Rigidbody)global::UnityScript.Lang.UnityRuntimeServices.ImplicitCast(global::Boo.Lang.Runtime.RuntimeServices.GetProperty(hit.collider, "attachedRigidbody"), typeof(Rigidbody));
+		if (body == null)
 		{
 			return;
 		}
@@ -49,10 +49,10 @@ public class NewPlayer2 : MonoBehaviour
 		{
 			return;
 		}
-		Vector3 val2 = new Vector3(moveDirection.x, 0f, moveDirection.z);
-		if (!(val2.sqrMagnitude < speed * speed * 0.01f))
+		Vector3 pushDir = new Vector3(moveDirection.x, 0f, moveDirection.z);
+		if (!(pushDir.sqrMagnitude < speed * speed * 0.01f))
 		{
-			val.velocity = val2 * pushPower;
+			body.velocity = pushDir * pushPower;
 		}
 	}
 
