@@ -13,11 +13,11 @@ public class ScoreBalance : UnityEngine.MonoBehaviour
 
 	public void Start()
 	{
-		object obj = RuntimeServices.GetProperty(UnityEngine.GameObject.Find("/Aobject").GetComponent("Ascript"), "A");
-		obj = RuntimeServices.InvokeBinaryOperator("op_Multiply", obj, 100);
-		object obj2 = RuntimeServices.GetProperty(UnityEngine.GameObject.Find("/Bobject").GetComponent("Bscript"), "B");
-		obj2 = RuntimeServices.InvokeBinaryOperator("op_Multiply", obj2, 100);
-		this.score = (int)global::UnityScript.Lang.UnityRuntimeServices.ImplicitCast(RuntimeServices.InvokeBinaryOperator("op_Subtraction", obj, obj2), typeof(int));
+		object a = RuntimeServices.GetProperty(UnityEngine.GameObject.Find("/Aobject").GetComponent("Ascript"), "A");
+		a = RuntimeServices.InvokeBinaryOperator("op_Multiply", a, 100);
+		object b = RuntimeServices.GetProperty(UnityEngine.GameObject.Find("/Bobject").GetComponent("Bscript"), "B");
+		b = RuntimeServices.InvokeBinaryOperator("op_Multiply", b, 100);
+		this.score = (int)global::UnityScript.Lang.UnityRuntimeServices.ImplicitCast(RuntimeServices.InvokeBinaryOperator("op_Subtraction", a, b), typeof(int));
 	}
 
 	public void Main()
