@@ -21,7 +21,7 @@ public class GnomeCatcher : MonoBehaviour
 
 	public AudioClip SoundFour;
 
-	public int AudioIndex = UnityEngine.Random.Range(1, 4);
+	public int AudioIndex = UnityEngine.Random.Range(1, 5);
 
 	public GameObject other;
 

@@ -94,6 +94,6 @@ public class GnomeCatcherThree : UnityEngine.MonoBehaviour
 		gforce = 3.0F;
 		spin = false;
 		timeinc = 2;
-		AudioIndex = UnityEngine.Random.Range(1, 4);
+		AudioIndex = UnityEngine.Random.Range(1, 5);
 	}
 }
