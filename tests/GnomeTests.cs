@@ -71,7 +71,7 @@ public class GnomeTests : Play
 		Assert.Equal(1, Clones(before));
 		Engine.Frames(Frames(10));
 		string[] spawned = Regex.Matches(Printed.Substring(before.Length), @"Instantiate (\w+)\(Clone\)").Select(m => m.Groups[1].Value).ToArray();
-		Assert.Equal(names.Skip(Array.IndexOf(names, spawned[0])).Take(3), spawned);
+		Assert.Equal(Enumerable.Range(Array.IndexOf(names, spawned[0]), 3).Select(i => names[i % 4]), spawned);
 	}
 
 	[Fact]

@@ -98,7 +98,7 @@ public class CreateGnomeBU : MonoBehaviour
 			Instantiate(newObject12, transform.position, transform.rotation);
 			gnomecount = checked(gnomecount + 1);
 		}
-		create = checked(create + 1);
+		create = checked(create % 12 + 1);
 	}
 
 	public void Main()

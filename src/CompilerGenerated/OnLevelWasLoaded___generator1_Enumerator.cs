@@ -29,7 +29,7 @@ namespace CompilerGenerated
 						}
 						else
 						{
-							this.___create33 = UnityEngine.Random.Range(1, 4);
+							this.___create33 = UnityEngine.Random.Range(1, 5);
 							result = this.Yield(1, new UnityEngine.WaitForSeconds(5f));
 						}
 						break;
@@ -52,7 +52,7 @@ namespace CompilerGenerated
 						{
 							UnityEngine.Object.Instantiate(this.___self_35.newObject4, this.___self_35.transform.position, this.___self_35.transform.rotation);
 						}
-						this.___create33++;
+						this.___create33 = this.___create33 % 4 + 1;
 						result = this.Yield(2, new UnityEngine.WaitForSeconds(5f));
 						break;
 					}
@@ -74,7 +74,7 @@ namespace CompilerGenerated
 						{
 							UnityEngine.Object.Instantiate(this.___self_35.newObject4, this.___self_35.transform.position, this.___self_35.transform.rotation);
 						}
-						this.___create33++;
+						this.___create33 = this.___create33 % 4 + 1;
 						result = this.Yield(3, new UnityEngine.WaitForSeconds(5f));
 						break;
 					}
