@@ -19,7 +19,7 @@ public static class Host
 			{
 				Command(line.Split(' ', StringSplitOptions.RemoveEmptyEntries));
 			}
-			catch (Exception e) when (e is FormatException || e is IndexOutOfRangeException)
+			catch (Exception e) when (e is FormatException || e is IndexOutOfRangeException || e is ArgumentOutOfRangeException || e is OverflowException)
 			{
 				Console.WriteLine("cannot read: " + line);
 			}
